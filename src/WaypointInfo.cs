@@ -35,8 +35,8 @@ public class WaypointInfo : MonoBehaviour
 
 		NextWaypoint = TempWp;
 
-		Vector3 targetDir = TempWp.transform.position - CarPos.transform.position;
-		Vector3 forward = CarPos.transform.forward;
+		Vector3 targetDir = TempWp.transform.position - CarPos.position;
+		Vector3 forward = CarPos.forward;
 		float angle = Vector3.Angle(targetDir, forward);
 		if (Vector3.Cross(targetDir, forward).y < 0) angle = -angle;
 		return angle;

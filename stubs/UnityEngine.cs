@@ -12,7 +12,7 @@ public record struct Vector3(float x, float y, float z)
 }
 
 public struct RaycastHit { public Vector3 point; }
-public class Transform { public Vector3 position, forward = new(0, 0, 1); public Transform transform => this; }
+public class Transform { public Vector3 position, forward = new(0, 0, 1); }
 public class GameObject { public Transform transform = new(); }
 public class MonoBehaviour { public Transform transform = new(); }
 public class HideInInspector : Attribute { }
